@@ -3,15 +3,8 @@ using System;
 using Android.Runtime;
 
 using IE.Zaltenix.Zendalor;
-using IE.Zaltenix.Zendalor.Tracking;
-using IE.Zaltenix.Zendalor.Referral;
-using IE.Zaltenix.Zendalor.Messaging;
 using IE.Zaltenix.Zendalor.Location;
-using IE.Zaltenix.Zendalor.Util;
-using IE.Zaltenix.Zendalor.Events;
-using IE.Zaltenix.Zendalor.Objects;
 using IE.Zaltenix.Zendalor.Beacons;
-using IE.Zaltenix.Zendalor.Register;
 using IE.Zaltenix.Zendalor.Network;
 
 namespace IE.Zaltenix.Zendalor.Config
