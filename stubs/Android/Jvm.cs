@@ -344,6 +344,13 @@ namespace JavaSide
 
 		public static void SetField (JClass klass, JObject self, string key, object value) => Field (self?.Class ?? klass, key, self == null).SetValue (self, value);
 
+		public static IEnumerable<DictionaryEntry> Entries (IDictionary d)
+		{
+			var e = d.GetEnumerator ();
+			while (e.MoveNext ())
+				yield return e.Entry;
+		}
+
 		public static object ToManaged (object j) => j switch {
 			null => null,
 			string or int or long or bool or double => j,
@@ -354,7 +361,7 @@ namespace JavaSide
 			null => null,
 			string or int or long or bool or double => m,
 			Java.Lang.Object o => Deref (o.Handle),
-			IDictionary d => d.Cast<DictionaryEntry> ().ToDictionary (e => ToJava (e.Key), e => ToJava (e.Value)),
+			IDictionary d => Entries (d).ToDictionary (e => ToJava (e.Key), e => ToJava (e.Value)),
 			IEnumerable e => e.Cast<object> ().Select (ToJava).ToList (),
 			_ => throw new ArgumentException ("Cannot pass " + m.GetType () + " to Java"),
 		};
@@ -363,7 +370,7 @@ namespace JavaSide
 			null => "null",
 			string s => s,
 			bool b => b ? "true" : "false",
-			IDictionary d => "{" + string.Join (", ", d.Cast<DictionaryEntry> ().Select (e => Str (e.Key) + "=" + Str (e.Value))) + "}",
+			IDictionary d => "{" + string.Join (", ", Entries (d).Select (e => Str (e.Key) + "=" + Str (e.Value))) + "}",
 			IEnumerable e => "[" + string.Join (", ", e.Cast<object> ().Select (Str)) + "]",
 			IFormattable f => f.ToString (null, CultureInfo.InvariantCulture),
 			_ => j.ToString (),
@@ -380,7 +387,7 @@ namespace JavaSide
 				return sb.Append ('"').ToString ();
 			case bool b: return b ? "true" : "false";
 			case IJson o: return Json (o.ToJsonValue ());
-			case IDictionary d: return "{" + string.Join (",", d.Cast<DictionaryEntry> ().Select (e => Json (Str (e.Key)) + ":" + Json (e.Value))) + "}";
+			case IDictionary d: return "{" + string.Join (",", Entries (d).Select (e => Json (Str (e.Key)) + ":" + Json (e.Value))) + "}";
 			case IEnumerable e: return "[" + string.Join (",", e.Cast<object> ().Select (Json)) + "]";
 			case IFormattable f: return f.ToString (null, CultureInfo.InvariantCulture);
 			default: return Json (j.ToString ());

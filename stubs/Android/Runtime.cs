@@ -96,7 +96,7 @@ namespace Android.Runtime
 	public static class JavaDictionary
 	{
 		public static IDictionary FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
-			handle == IntPtr.Zero ? null : ((IDictionary) Jvm.Deref (handle)).Cast<DictionaryEntry> ().ToDictionary (e => Jvm.ToManaged (e.Key), e => Jvm.ToManaged (e.Value));
+			handle == IntPtr.Zero ? null : Jvm.Entries ((IDictionary) Jvm.Deref (handle)).ToDictionary (e => Jvm.ToManaged (e.Key), e => Jvm.ToManaged (e.Value));
 		public static IntPtr ToLocalJniHandle (IDictionary items) => items == null ? IntPtr.Zero : Jvm.Ref (Jvm.ToJava (items));
 	}
 
