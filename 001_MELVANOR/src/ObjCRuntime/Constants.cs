@@ -268,7 +268,7 @@ namespace ObjCRuntime {
 				var descriptor = (BlockLiteral *) block;
 				MELVANOR.XPContinousMessageInteractionCallback block_handler = (MELVANOR.XPContinousMessageInteractionCallback) (*descriptor).Target;
 				if (block_handler != null)
-					block_handler (Runtime.GetNSObject<MELVANOR.XPMessageResponse> (arg0), (MELVANOR.XPMessageCompletionBlock) Marshal.GetDelegateForFunctionPointer (arg1, typeof (MELVANOR.XPMessageCompletionBlock)));
+					block_handler (Runtime.GetNSObject<MELVANOR.XPMessageResponse> (arg0), NIDXPMessageCompletionBlock.Create (arg1));
 			}
 
 			internal static readonly DXPContinousMessageInteractionCallback Handler = new DXPContinousMessageInteractionCallback (Invoke);
@@ -507,6 +507,8 @@ namespace ObjCRuntime {
 				this.blockPtr = _Block_copy ((IntPtr) block);
 				this.invoker = (*block).GetDelegateForBlock<DXPMessageCompletionBlock> ();
 			}
+
+			internal static MELVANOR.XPMessageCompletionBlock Create (IntPtr block) => block == IntPtr.Zero ? null : new NIDXPMessageCompletionBlock ((BlockLiteral *) block).Invoke;
 
 			[Preserve (Conditional = true)]
 			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
