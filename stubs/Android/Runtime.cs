@@ -32,8 +32,6 @@ namespace Android.Runtime
 	{
 		internal long v;
 		public JValue (int value) { v = value; }
-		public JValue (long value) { v = value; }
-		public JValue (bool value) { v = value ? 1 : 0; }
 		public JValue (IntPtr value) { v = (long) value; }
 	}
 

@@ -1,7 +1,6 @@
 // Stands in for the Android and Java platform classes the binding names (boxed numbers, enums, weak references, TreeSet, Context, Intent, receivers, services, Location, Bluetooth, Parcel, org.json), with their Java side.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using Android.Runtime;
 using JavaSide;
 
@@ -28,7 +27,6 @@ namespace Java.Lang
 	{
 		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public string Name () => ((JEnum) Jvm.Deref (Handle)).name;
-		public int Ordinal () => ((JEnum) Jvm.Deref (Handle)).ordinal;
 	}
 }
 
@@ -37,9 +35,7 @@ namespace Java.Lang.Ref
 	[Register ("java/lang/ref/WeakReference", DoNotGenerateAcw = true)]
 	public class WeakReference : Java.Lang.Object
 	{
-		public WeakReference (Java.Lang.Object referent) : base (Jvm.Ref (Jvm.New<JWeakReference> (Jvm.ToJava (referent))), JniHandleOwnership.TransferLocalRef) { }
 		protected WeakReference (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Java.Lang.Object Get () => (Java.Lang.Object) Jvm.ToManaged (((JWeakReference) Jvm.Deref (Handle)).referent);
 	}
 }
 
@@ -54,9 +50,7 @@ namespace Java.Util
 	[Register ("java/util/TreeSet", DoNotGenerateAcw = true)]
 	public class TreeSet : Java.Lang.Object
 	{
-		public TreeSet () : base (Jvm.Ref (new SortedSet<object> ()), JniHandleOwnership.TransferLocalRef) { }
 		protected TreeSet (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public int Size () => ((SortedSet<object>) Jvm.Deref (Handle)).Count;
 	}
 }
 
@@ -72,7 +66,6 @@ namespace Android.Content
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
 	public class Intent : Java.Lang.Object
 	{
-		public Intent () { }
 		protected Intent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
@@ -188,7 +181,6 @@ namespace Org.Json
 			((JJsonObject) Jvm.Deref (Handle)).map [name] = value;
 			return this;
 		}
-		public string OptString (string name) => ((JJsonObject) Jvm.Deref (Handle)).map.TryGetValue (name, out var v) && v != null ? Jvm.Str (v) : "";
 	}
 
 	[Register ("org/json/JSONArray", DoNotGenerateAcw = true)]
@@ -201,7 +193,6 @@ namespace Org.Json
 			((JJsonArray) Jvm.Deref (Handle)).items.Add (Jvm.ToJava (value));
 			return this;
 		}
-		public int Length () => ((JJsonArray) Jvm.Deref (Handle)).items.Count;
 	}
 }
 
@@ -221,8 +212,6 @@ namespace JavaSide
 		public object referent;
 		[J ("<init>.(Ljava/lang/Object;)V")]
 		void Init (object r) => referent = r;
-		[J ("get.()Ljava/lang/Object;")]
-		public object Get () => referent;
 	}
 
 	[JClass ("android/location/Location")]

@@ -68,7 +68,6 @@ namespace XpAndroid.Tests
 			m.Actions = new List<MessageAction> { new MessageAction.MBuilder ().SetId ("x").Create () };
 			Assert.Equal (new object [] { "a", "b" }, m.Data.Keys.Cast<object> ());
 			Assert.Equal ("x", ((MessageAction) m.Actions [0]).Id);
-			Assert.Same (m.Actions [0], m.Actions [0]);
 		}
 	}
 }

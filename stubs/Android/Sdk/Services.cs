@@ -1,4 +1,4 @@
-// Stands in for the SDK's Java location, upstream, notification and config classes: LocationsCheckGeofence, ProxymityAlertReceiver, FCMSender, NotificationOnClickHandlerService, ConnectionConfig and LocationConfig.
+// Stands in for the SDK's Java location, upstream, notification and config classes: LocationsCheckGeofence, ProxymityAlertReceiver, FCMSender, NotificationOnClickHandlerService and ConnectionConfig.
 using System.Collections.Generic;
 using System.Globalization;
 
@@ -101,7 +101,4 @@ namespace JavaSide
 		public static long? INBOX_INVALIDATION_INTERVAL_SECONDS = 600, SERVER_CONNECTION_TIMEOUT = 10000;
 		public static int SERVER_CONNECTION_RETRIES = 3;
 	}
-
-	[JClass ("ie/zaltenix/zendalor/config/LocationConfig")]
-	public class JLocationConfig : JObject { }
 }
