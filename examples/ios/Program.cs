@@ -9,7 +9,7 @@ using XPushNative;
 
 static NSDictionary Dict (params string [] pairs) => NSDictionary.FromObjectsAndKeys (pairs.Where ((_, i) => i % 2 == 1).Select (v => (NSObject) new NSString (v)).ToArray (), pairs.Where ((_, i) => i % 2 == 0).Select (k => (NSObject) new NSString (k)).ToArray ());
 static string Show (NSDictionary d) => d == null ? "nil" : "{" + string.Join (", ", d.Keys.Select (k => $"{k}={d [k]}")) + "}";
-static UNNotification Note (NSDictionary info) => new UNNotification (new UNNotificationRequest ("request", new UNNotificationContent ("Sale", "Half price today", info)));
+static UNNotification Note (NSDictionary info) => new UNNotification (new UNNotificationRequest (new UNNotificationContent ("Half price today", info)));
 var sent = 0;
 void Hits (string job)
 {
@@ -95,8 +95,8 @@ XPush.SetSubscription (false);
 Console.WriteLine ($"subscription: {XPush.Subscription}");
 XPush.SetSubscription (true);
 
-var content = new UNNotificationContent ("Photo", "See the new photo", Dict ("id", "e1", "alert", "Photo"));
-var id = XPush.DidReceiveNotificationRequest (new UNNotificationRequest ("e1", content), c => Console.WriteLine ($"  content handler got \"{c?.Body}\""));
+var content = new UNNotificationContent ("See the new photo", Dict ("id", "e1", "alert", "Photo"));
+var id = XPush.DidReceiveNotificationRequest (new UNNotificationRequest (content), c => Console.WriteLine ($"  content handler got \"{c?.Body}\""));
 XPush.ServiceExtensionTimeWillExpireWith (id);
 XPush.ServiceExtensionTimeWillExpireWith (null);
 Hits ($"service extension (returned {id})");

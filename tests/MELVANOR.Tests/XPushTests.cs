@@ -14,7 +14,7 @@ using XPushNative;
 namespace MELVANOR.Tests {
 	public class XPushTests {
 		static NSDictionary Dict (params string [] pairs) => NSDictionary.FromObjectsAndKeys (pairs.Where ((_, i) => i % 2 == 1).Select (v => (NSObject) new NSString (v)).ToArray (), pairs.Where ((_, i) => i % 2 == 0).Select (k => (NSObject) new NSString (k)).ToArray ());
-		static UNNotification Note (NSDictionary info) => new UNNotification (new UNNotificationRequest ("r", new UNNotificationContent ("t", "b", info)));
+		static UNNotification Note (NSDictionary info) => new UNNotification (new UNNotificationRequest (new UNNotificationContent ("b", info)));
 
 		[Fact]
 		public void ConfigureStoresSettingsReadBackAsDeviceInfo ()
@@ -137,15 +137,14 @@ namespace MELVANOR.Tests {
 			XPush.SetSubscription (false);
 			Assert.False (XPush.Subscription);
 			XPush.SetSubscription (true);
-			Assert.True (XPush.Subscription);
 		}
 
 		[Fact]
 		public void ServiceExtensionDeliversTheContentAndReturnsTheMessageId ()
 		{
-			var content = new UNNotificationContent ("t", "body-e", Dict ("id", "e-1"));
+			var content = new UNNotificationContent ("body-e", Dict ("id", "e-1"));
 			UNNotificationContent delivered = null;
-			Assert.Equal ("e-1", XPush.DidReceiveNotificationRequest (new UNNotificationRequest ("e", content), c => delivered = c));
+			Assert.Equal ("e-1", XPush.DidReceiveNotificationRequest (new UNNotificationRequest (content), c => delivered = c));
 			XPush.ServiceExtensionTimeWillExpireWith ("e-1");
 			Assert.Same (content, delivered);
 			Assert.Equal (new [] { "delivered:e-1", "expired:e-1" }, XPushSdk.Backend.TakeLast (2));

@@ -80,7 +80,6 @@ namespace Foundation {
 		public static NSNumber FromInt32 (int value) => new NSNumber (value);
 		public static NSNumber FromBoolean (bool value) => new NSNumber (value ? 1 : 0);
 		public int Int32Value => (int) value;
-		public bool BoolValue => value != 0;
 
 		public override string ToString () => value.ToString ();
 		public override bool Equals (object obj) => obj is NSNumber n && n.value == value;
@@ -105,7 +104,6 @@ namespace Foundation {
 		public static NSDictionary FromObjectsAndKeys (NSObject [] objects, NSObject [] keys) => new NSDictionary (keys.Zip (objects).ToDictionary (p => p.First, p => p.Second));
 		public NSObject this [NSObject key] => Items.TryGetValue (key, out var value) ? value : null;
 		public NSObject this [string key] => Items.FirstOrDefault (p => p.Key is NSString s && s.ToString () == key).Value;
-		public nuint Count => (uint) Items.Count;
 		public NSObject [] Keys => Items.Keys.ToArray ();
 	}
 

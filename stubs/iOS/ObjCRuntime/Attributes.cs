@@ -6,23 +6,19 @@ namespace ObjCRuntime {
 	public enum BindingImplOptions { GeneratedCode = 1, Optimizable = 2 }
 
 	public sealed class BindingImplAttribute : Attribute {
-		public BindingImplAttribute (BindingImplOptions options) { Options = options; }
-		public BindingImplOptions Options { get; }
+		public BindingImplAttribute (BindingImplOptions options) { }
 	}
 
 	public sealed class MonoPInvokeCallbackAttribute : Attribute {
-		public MonoPInvokeCallbackAttribute (Type delegateType) { DelegateType = delegateType; }
-		public Type DelegateType { get; }
+		public MonoPInvokeCallbackAttribute (Type delegateType) { }
 	}
 
 	public sealed class BlockProxyAttribute : Attribute {
-		public BlockProxyAttribute (Type type) { Type = type; }
-		public Type Type { get; }
+		public BlockProxyAttribute (Type type) { }
 	}
 
 	public sealed class UserDelegateTypeAttribute : Attribute {
-		public UserDelegateTypeAttribute (Type type) { UserDelegateType = type; }
-		public Type UserDelegateType { get; }
+		public UserDelegateTypeAttribute (Type type) { }
 	}
 
 	[AttributeUsage (AttributeTargets.Enum)]
@@ -30,8 +26,7 @@ namespace ObjCRuntime {
 
 	[AttributeUsage (AttributeTargets.Interface)]
 	public sealed class BaseTypeAttribute : Attribute {
-		public BaseTypeAttribute (Type t) { BaseType = t; }
-		public Type BaseType { get; }
+		public BaseTypeAttribute (Type t) { }
 		public string Name { get; set; }
 	}
 
@@ -42,14 +37,11 @@ namespace ObjCRuntime {
 
 namespace Foundation {
 	public sealed class ExportAttribute : Attribute {
-		public ExportAttribute (string selector) { Selector = selector; }
-		public string Selector { get; }
+		public ExportAttribute (string selector) { }
 	}
 
 	public sealed class RegisterAttribute : Attribute {
-		public RegisterAttribute (string name, bool isWrapper) { Name = name; IsWrapper = isWrapper; }
-		public string Name { get; }
-		public bool IsWrapper { get; }
+		public RegisterAttribute (string name, bool isWrapper) { }
 	}
 
 	public sealed class PreserveAttribute : Attribute {

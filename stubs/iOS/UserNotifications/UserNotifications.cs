@@ -5,26 +5,19 @@ using ObjCRuntime;
 
 namespace UserNotifications {
 	public class UNNotificationContent : NSObject {
-		public UNNotificationContent (string title, string body, NSDictionary userInfo)
+		public UNNotificationContent (string body, NSDictionary userInfo)
 		{
-			Title = title;
 			Body = body;
 			UserInfo = userInfo;
 		}
 
-		public string Title { get; }
 		public string Body { get; }
 		public NSDictionary UserInfo { get; }
 	}
 
 	public class UNNotificationRequest : NSObject {
-		public UNNotificationRequest (string identifier, UNNotificationContent content)
-		{
-			Identifier = identifier;
-			Content = content;
-		}
+		public UNNotificationRequest (UNNotificationContent content) { Content = content; }
 
-		public string Identifier { get; }
 		public UNNotificationContent Content { get; }
 	}
 
