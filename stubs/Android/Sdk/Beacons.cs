@@ -86,6 +86,23 @@ namespace JavaSide
 			Jvm.Call (this, "setup.()V");
 		}
 
+		[J ("initJobs.(Landroid/content/Context;)V")]
+		void InitJobs (JObject ctx) => app_context = ctx;
+
+		[J ("onReceive.(Landroid/content/Context;Landroid/content/Intent;)V")]
+		void OnReceive (JObject ctx, JObject intent)
+		{
+			app_context = ctx;
+			Jvm.Call (this, "checkOnProcess.()V");
+		}
+
+		[J ("checkOnProcess.()V")]
+		void CheckOnProcess ()
+		{
+			if (!scanning)
+				Jvm.Call (this, "setup.()V");
+		}
+
 		[J ("setup.()V")]
 		void Setup ()
 		{
