@@ -9,7 +9,6 @@ using UserNotifications;
 using Xunit;
 using XPushNative;
 
-[assembly: CollectionBehavior (DisableTestParallelization = true)]
 
 namespace MELVANOR.Tests {
 	public class XPushTests {
