@@ -98,6 +98,14 @@ namespace Android.Runtime
 		public static IntPtr ToLocalJniHandle (IDictionary items) => items == null ? IntPtr.Zero : Jvm.Ref (Jvm.ToJava (items));
 	}
 
+	public static class JavaDictionary<K, V>
+	{
+		public static IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
+			handle == IntPtr.Zero ? null : Jvm.Entries ((IDictionary) Jvm.Deref (handle))
+				.ToDictionary (e => (K) Java.Lang.Object.GetObject (Jvm.Ref (e.Key), typeof (K)), e => (V) Java.Lang.Object.GetObject (Jvm.Ref (e.Value), typeof (V)));
+		public static IntPtr ToLocalJniHandle (IDictionary<K, V> items) => items == null ? IntPtr.Zero : Jvm.Ref (Jvm.ToJava (items));
+	}
+
 	public static class JavaSet
 	{
 		public static ICollection FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>

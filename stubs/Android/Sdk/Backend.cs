@@ -1,4 +1,5 @@
-// Stands in for the push service's server: records every request the SDK sends and holds the messages posted for the device.
+// Stands in for the push service's server: records every request the SDK sends, holds the messages posted for the device and gives the device its id on its first update; Clear also empties what the device fetched.
+using System;
 using System.Collections.Generic;
 
 namespace JavaSide
@@ -15,6 +16,7 @@ namespace JavaSide
 	{
 		static readonly List<Request> sent = new List<Request> ();
 		static readonly Queue<JMessage> posted = new Queue<JMessage> ();
+		static string deviceId;
 
 		public static IReadOnlyList<Request> Sent {
 			get { lock (sent) return sent.ToArray (); }
@@ -26,6 +28,7 @@ namespace JavaSide
 				sent.Clear ();
 				posted.Clear ();
 			}
+			JConnectionManager.ClearFetched ();
 		}
 
 		public static void Post (string id, string type, string title, string text)
@@ -43,6 +46,12 @@ namespace JavaSide
 		{
 			lock (sent)
 				sent.Add (new Request (name, Jvm.Str (fields)));
+		}
+
+		internal static string DeviceId ()
+		{
+			lock (sent)
+				return deviceId ??= Guid.NewGuid ().ToString ();
 		}
 
 		internal static List<JMessage> Fetch ()

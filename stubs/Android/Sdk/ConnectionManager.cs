@@ -37,6 +37,12 @@ namespace JavaSide
 		[J ("getInstance.()Lie/zaltenix/zendalor/network/ConnectionManager;")]
 		static JConnectionManager GetInstance () => instance ??= Jvm.New<JConnectionManager> ();
 
+		internal static void ClearFetched ()
+		{
+			instance?.pushList.Clear ();
+			instance?.inbox.Clear ();
+		}
+
 		[J ("getContext.()Landroid/content/Context;")]
 		JObject GetContext () => context;
 
@@ -258,10 +264,12 @@ namespace JavaSide
 
 		internal JObject Context => (JObject) contextHolder?.referent;
 
-		internal void Tell (string listener, string key, params object [] a)
+		internal void Tell (string listener, string key, params object [] a) => Tell (Context, listener, key, a);
+
+		internal static void Tell (JObject context, string listener, string key, params object [] a)
 		{
-			if (Jvm.InstanceOf (Context, "ie/zaltenix/zendalor/" + listener))
-				Jvm.Call (Context, key, a);
+			if (Jvm.InstanceOf (context, "ie/zaltenix/zendalor/" + listener))
+				Jvm.Call (context, key, a);
 		}
 
 		internal List<object> Page (List<object> all, int offset, int limit) => all.Skip (Math.Max (offset, 0)).Take (Math.Max (limit, 0)).ToList ();
@@ -321,6 +329,7 @@ namespace JavaSide
 		public override void DoTask ()
 		{
 			Backend.Send ("updateDevice", manager.deviceSet);
+			Tell ("CredentialUpdateListener", "credentialUpdated.(Ljava/lang/String;Ljava/lang/String;)V", "deviceId", Backend.DeviceId ());
 			manager.Updated ();
 		}
 	}
@@ -341,6 +350,8 @@ namespace JavaSide
 					manager.inbox.Add (item);
 				}
 				Tell ("PushListener", "pushReceived.(Lie/zaltenix/zendalor/api/model/Message;)V", m);
+				if (m.type == "inapp")
+					Tell ("NativeInappListener", "nativeInappReceived.(Lie/zaltenix/zendalor/api/model/Message;)V", m);
 			}
 		}
 	}
@@ -351,7 +362,9 @@ namespace JavaSide
 		public override void DoTask ()
 		{
 			base.DoTask ();
-			Tell ("InboxBadgeListener", "inboxBadgeUpdated.(I)V", manager.inbox.Cast<JInboxMessageListItem> ().Count (i => !i.isOpened));
+			int badge = manager.inbox.Cast<JInboxMessageListItem> ().Count (i => !i.isOpened);
+			Tell ("InboxBadgeListener", "inboxBadgeUpdated.(I)V", badge);
+			Tell ("InboxBadgeUpdateListener", "inboxBadgeUpdated.(ILjava/lang/ref/WeakReference;)V", badge, args [0]);
 		}
 	}
 

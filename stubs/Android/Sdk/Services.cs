@@ -1,6 +1,7 @@
 // Stands in for the SDK's Java location, upstream, notification and config classes: LocationsCheckGeofence, ProxymityAlertReceiver, FCMSender, NotificationOnClickHandlerService and ConnectionConfig.
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 
 namespace JavaSide
 {
@@ -89,7 +90,20 @@ namespace JavaSide
 		void CarouselRight (JMessage m) => Move (m, 1);
 
 		[J ("startActivity.()V")]
-		void StartActivity () => Backend.Send ("open", current?.id, current?.data.GetValueOrDefault ("carousel_index"));
+		void StartActivity ()
+		{
+			Backend.Send ("open", current?.id, current?.data.GetValueOrDefault ("carousel_index"));
+			if (current == null)
+				return;
+			var app = ((JConnectionManager) Jvm.CallStatic ("ie/zaltenix/zendalor/network/ConnectionManager", "getInstance.()Lie/zaltenix/zendalor/network/ConnectionManager;")).context;
+			var index = (string) current.data.GetValueOrDefault ("carousel_index") ?? "0";
+			var action = current.actions.ElementAtOrDefault (int.Parse (index, CultureInfo.InvariantCulture)) as JMessageAction;
+			var ui = Jvm.New<JWeakReference> (this);
+			var response = new Dictionary<object, object> { ["messageId"] = current.id, ["actionId"] = action?.id, ["carouselIndex"] = index };
+			JTask.Tell (app, "MessageResponseListener", "messageResponseReceived.(Lie/zaltenix/zendalor/api/model/Message;Ljava/util/HashMap;Ljava/lang/ref/WeakReference;)V", current, response, ui);
+			if (action?.deeplink != null)
+				JTask.Tell (app, "DeeplinkListener", "deeplinkReceived.(Ljava/lang/String;Ljava/lang/ref/WeakReference;)V", action.deeplink, ui);
+		}
 
 		[J ("onBind.(Landroid/content/Intent;)Landroid/os/IBinder;")]
 		object OnBind (JObject intent) => null;
