@@ -1,6 +1,7 @@
-// Stands in for the Android and Java platform classes the binding names (boxed numbers, enums, weak references, TreeSet, Context, Intent, receivers, services, Location, Bluetooth, Parcel, org.json), with their Java side.
+// Stands in for the Android and Java platform classes the binding names (boxed numbers, enums, weak references, TreeSet, Context, Intent, receivers, services, Location, Bluetooth, Parcel, org.json), with their Java side, and for the device's Bluetooth radio (BluetoothRadio): the iBeacon advertisements in range.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.Runtime;
 using JavaSide;
 
@@ -35,6 +36,7 @@ namespace Java.Lang.Ref
 	[Register ("java/lang/ref/WeakReference", DoNotGenerateAcw = true)]
 	public class WeakReference : Java.Lang.Object
 	{
+		public WeakReference (Java.Lang.Object referent) : base (Jvm.Ref (Jvm.New<JWeakReference> (Jvm.ToJava (referent))), JniHandleOwnership.TransferLocalRef) { }
 		protected WeakReference (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
@@ -101,8 +103,14 @@ namespace Android.OS
 	[Register ("android/os/Parcelable", "", "")]
 	public interface IParcelable : IJavaObject { }
 
-	[Register ("android/os/Parcelable$Creator", "", "")]
+	[Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
 	public interface IParcelableCreator : IJavaObject { }
+
+	[Register ("android/os/Parcelable$Creator", DoNotGenerateAcw = true)]
+	internal sealed class IParcelableCreatorInvoker : Java.Lang.Object, IParcelableCreator
+	{
+		internal IParcelableCreatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
 
 	[Flags]
 	public enum ParcelableWriteFlags { None = 0, ReturnValue = 1 }
@@ -111,6 +119,7 @@ namespace Android.OS
 	public sealed class Parcel : Java.Lang.Object
 	{
 		internal Parcel (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public static Parcel Obtain () => new Parcel (Jvm.Ref (Jvm.New<JParcel> ()), JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
@@ -222,6 +231,50 @@ namespace JavaSide
 		[J ("<init>.(Ljava/lang/String;)V")]
 		void Init (string p) => provider = p;
 		public override string ToString () => provider + "(" + Jvm.Str (latitude) + "," + Jvm.Str (longitude) + ")";
+	}
+
+	[JClass ("android/os/Parcel")]
+	public class JParcel : JObject
+	{
+		public readonly List<object> values = new List<object> ();
+		[J ("writeString.(Ljava/lang/String;)V")]
+		void WriteString (string value) => values.Add (value);
+		[J ("writeMap.(Ljava/util/Map;)V")]
+		void WriteMap (object map) => values.Add (map);
+		[J ("writeStringList.(Ljava/util/List;)V")]
+		void WriteStringList (object list) => values.Add (list);
+		public override string ToString () => "Parcel" + Jvm.Str (values);
+	}
+
+	[JClass ("android/bluetooth/le/ScanRecord")]
+	public class JScanRecord : JObject
+	{
+		public byte [] bytes;
+	}
+
+	public static class BluetoothRadio
+	{
+		static readonly List<JScanRecord> inRange = new List<JScanRecord> ();
+
+		internal static JScanRecord [] InRange {
+			get { lock (inRange) return inRange.ToArray (); }
+		}
+
+		public static Android.Bluetooth.LE.ScanRecord PutInRange (string uuid, int major, int minor)
+		{
+			var record = Jvm.New<JScanRecord> ();
+			record.bytes = new byte [] { 2, 1, 6, 26, 0xFF, 0x4C, 0, 2, 0x15 }.Concat (Convert.FromHexString (uuid.Replace ("-", "")))
+				.Concat (new byte [] { (byte) (major >> 8), (byte) major, (byte) (minor >> 8), (byte) minor, 0xC5 }).ToArray ();
+			lock (inRange)
+				inRange.Add (record);
+			return (Android.Bluetooth.LE.ScanRecord) Java.Lang.Object.GetObject (Jvm.Ref (record), typeof (Android.Bluetooth.LE.ScanRecord));
+		}
+
+		public static void TakeAway (Android.Bluetooth.LE.ScanRecord record)
+		{
+			lock (inRange)
+				inRange.Remove ((JScanRecord) Jvm.Deref (record.Handle));
+		}
 	}
 
 	[JClass ("org/json/JSONObject")]

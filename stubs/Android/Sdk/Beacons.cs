@@ -1,4 +1,5 @@
-// Stands in for the SDK's Java beacon classes: BeaconData, the BeaconLocationCommand enum and BeaconLocationReceiver with its uuid set.
+// Stands in for the SDK's Java beacon classes: BeaconData, the BeaconLocationCommand enum and BeaconLocationReceiver with its uuid set and scan rounds; a round hears the BluetoothRadio's advertisements in range when it is reviewed.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -69,6 +70,7 @@ namespace JavaSide
 		public static SortedSet<object> uuids = new SortedSet<object> ();
 		static JBeaconLocationReceiver instance;
 		bool scanning;
+		List<JBeaconData> seen = new List<JBeaconData> ();
 
 		[J ("getInstance.()Lie/zaltenix/zendalor/beacons/BeaconLocationReceiver;")]
 		static JBeaconLocationReceiver GetInstance () => instance ??= Jvm.New<JBeaconLocationReceiver> ();
@@ -115,5 +117,41 @@ namespace JavaSide
 
 		[J ("getScanFilters.()Ljava/util/List;")]
 		List<object> GetScanFilters () => scanning ? filters : new List<object> ();
+
+		[J ("onLeScan.(Landroid/bluetooth/le/ScanRecord;)Lie/zaltenix/zendalor/beacons/BeaconData;")]
+		JBeaconData OnLeScan (JScanRecord record)
+		{
+			var b = record?.bytes ?? Array.Empty<byte> ();
+			for (int i = 0; i < b.Length && b [i] > 0; i += b [i] + 1) {
+				if (b [i] < 26 || i + 26 >= b.Length || b [i + 1] != 0xFF || b [i + 2] != 0x4C || b [i + 3] != 0 || b [i + 4] != 2 || b [i + 5] != 0x15)
+					continue;
+				var hex = Convert.ToHexString (b, i + 6, 16);
+				var uuid = string.Join ("-", hex [..8], hex [8..12], hex [12..16], hex [16..20], hex [20..]);
+				return uuids.Cast<string> ().Any (u => string.Equals (u, uuid, StringComparison.OrdinalIgnoreCase))
+					? Jvm.New<JBeaconData> (uuid, b [i + 22] << 8 | b [i + 23], b [i + 24] << 8 | b [i + 25]) : null;
+			}
+			return null;
+		}
+
+		static string Key (JBeaconData b) => b.proximityUuid?.ToUpperInvariant () + " " + Jvm.Str (b.major) + " " + Jvm.Str (b.minor);
+
+		[J ("reviewScannedBeacons.()V")]
+		void ReviewScannedBeacons ()
+		{
+			if (!scanning)
+				return;
+			var round = new List<JBeaconData> ();
+			foreach (var record in BluetoothRadio.InRange)
+				if (Jvm.Call (this, "onLeScan.(Landroid/bluetooth/le/ScanRecord;)Lie/zaltenix/zendalor/beacons/BeaconData;", record) is JBeaconData b && !round.Any (r => Key (r) == Key (b)))
+					round.Add (b);
+			var cm = (JObject) Jvm.CallStatic ("ie/zaltenix/zendalor/network/ConnectionManager", "getInstance.()Lie/zaltenix/zendalor/network/ConnectionManager;");
+			long now = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
+			foreach (var b in round.Where (b => !seen.Any (s => Key (s) == Key (b))))
+				Jvm.Call (cm, "hitBeacon.(Landroid/content/Context;Lie/zaltenix/zendalor/beacons/BeaconData;J)V", app_context, b, now);
+			foreach (var b in seen.Where (s => !round.Any (b => Key (s) == Key (b))))
+				Jvm.Call (cm, "exitBeacon.(Landroid/content/Context;Lie/zaltenix/zendalor/beacons/BeaconData;J)V", app_context, b, now);
+			seen = round;
+			Jvm.Call (this, "setup.()V");
+		}
 	}
 }

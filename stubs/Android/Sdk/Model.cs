@@ -1,4 +1,4 @@
-// Stands in for the SDK's Java model classes: Message, MessageAction and its builder, InboxMessageListItem, TagItem and ImpressionItem.
+// Stands in for the SDK's Java model classes: Message with its Parcelable.Creator, MessageAction and its builder, InboxMessageListItem, TagItem and ImpressionItem.
 using System.Collections.Generic;
 using System.Linq;
 
@@ -8,6 +8,7 @@ namespace JavaSide
 	public class JMessage : JObject, IJson
 	{
 		public static object CLOSE = 0, OPEN = 1;
+		public static JObject CREATOR = Jvm.New<JMessageCreator> ();
 		public List<object> actions = new List<object> ();
 		public string badge, campaignId, icon, id, picture, sound, text, title, type;
 		public Dictionary<object, object> data = new Dictionary<object, object> (), metadata = new Dictionary<object, object> ();
@@ -30,12 +31,27 @@ namespace JavaSide
 		[J ("toJson.()Ljava/lang/String;")]
 		public string ToJson () => Jvm.Json (this);
 
+		[J ("writeToParcel.(Landroid/os/Parcel;I)V")]
+		void WriteToParcel (JParcel dest, int flags)
+		{
+			foreach (var field in new [] { id, type, title, text, badge, campaignId, icon, picture, sound })
+				Jvm.Call (dest, "writeString.(Ljava/lang/String;)V", field);
+			Jvm.Call (dest, "writeMap.(Ljava/util/Map;)V", data);
+			Jvm.Call (dest, "writeMap.(Ljava/util/Map;)V", metadata);
+			Jvm.Call (dest, "writeStringList.(Ljava/util/List;)V", actions.Select (a => Jvm.Call ((JObject) a, "writeToParcel.()Ljava/lang/String;")).ToList ());
+		}
+
 		public object ToJsonValue () => new Dictionary<string, object> {
 			["id"] = id, ["type"] = type, ["title"] = title, ["text"] = text, ["badge"] = badge, ["campaignId"] = campaignId,
 			["icon"] = icon, ["picture"] = picture, ["sound"] = sound, ["data"] = data, ["metadata"] = metadata, ["actions"] = actions,
 		}.Where (e => e.Value != null).ToDictionary (e => e.Key, e => e.Value);
 
 		public override string ToString () => "Message(" + id + ", " + title + ")";
+	}
+
+	[JClass ("ie/zaltenix/zendalor/api/model/Message$1", "android/os/Parcelable$Creator")]
+	public class JMessageCreator : JObject
+	{
 	}
 
 	[JClass ("ie/zaltenix/zendalor/api/model/MessageAction")]
