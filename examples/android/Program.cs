@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.Content;
 using Android.Locations;
 using IE.Zaltenix.Zendalor;
@@ -13,7 +14,8 @@ using JavaSide;
 using Integer = Java.Lang.Integer;
 using WeakReference = Java.Lang.Ref.WeakReference;
 
-class App : Context, IPushListener, IInboxBadgeListener, IInboxListListener, IPushListListener
+class App : Context, IPushListener, IInboxBadgeListener, IInboxListListener, IPushListListener,
+	ICredentialUpdateListener, IDeeplinkListener, IInboxBadgeUpdateListener, IMessageResponseListener, INativeInappListener
 {
 	public IList<InboxMessageListItem> Inbox = new List<InboxMessageListItem> ();
 	public void PushReceived (Message m) => Console.WriteLine ($"  push received: {m.Id} \"{m.Title}\" ({m.Type})");
@@ -26,11 +28,19 @@ class App : Context, IPushListener, IInboxBadgeListener, IInboxListListener, IPu
 			Console.WriteLine ($"  inbox item {item.Identifier}: {item.Message.Title} opened={item.IsOpened}");
 	}
 	public void PushListReceived (IList<Message> list, WeakReference ui) => Console.WriteLine ("  push list: " + string.Join (", ", list));
+	public void CredentialUpdated (string key, string value) => Console.WriteLine ($"  credential updated: {key}={value}");
+	public void DeeplinkReceived (string deeplink, WeakReference ui) => Console.WriteLine ($"  deeplink received: {deeplink} (ui {ui})");
+	public void InboxBadgeUpdated (int badge, WeakReference ui) => Console.WriteLine ($"  inbox badge updated: {badge} (ui {ui})");
+	public void MessageResponseReceived (Message m, IDictionary<string, string> response, WeakReference ui) =>
+		Console.WriteLine ($"  message response: {m.Id} {{{string.Join (", ", response.Select (e => e.Key + "=" + e.Value))}}}");
+	public void NativeInappReceived (Message m) => Console.WriteLine ($"  native in-app received: {m.Id} \"{m.Title}\"");
 }
 
 static class Program
 {
 	static int shown;
+
+	static string Describe (BeaconData b) => b == null ? "no beacon" : $"{b.ProximityUuid} {b.Major}/{b.Minor}";
 
 	static void Job (string title, Action run)
 	{
@@ -85,17 +95,19 @@ static class Program
 			cm.HitAction (app, "msg-1", "act-2", new Integer (1));
 			cm.HitAction (app, "msg-1", "act-2", new Integer (1), new Integer (3));
 		});
-		Job ("Inbox fetch (server posted three messages)", () => {
+		Job ("Inbox fetch (server posted four messages)", () => {
 			Backend.Post ("m1", Message.Inbox, "Welcome", "Hello there");
 			Backend.Post ("m2", Message.Push, "Sale", "Half price today");
 			Backend.Post ("m3", Message.Inbox, "News", "Version 2 is out");
+			Backend.Post ("m4", Message.Inapp, "Tip", "Swipe to see more");
 			cm.GetInbox (app);
 		});
 		Job ("Inbox list and badge, before and after opening the first item", () => {
 			cm.GetInboxList (app, 0, 10);
-			cm.GetInboxBadge (app, null);
+			var ui = new WeakReference (app);
+			cm.GetInboxBadge (app, ui);
 			app.Inbox [0].IsOpened = true;
-			cm.GetInboxBadge (app, null);
+			cm.GetInboxBadge (app, ui);
 		});
 		Job ("Push list", () => cm.GetPushlist (app, 0, 10, 0));
 		Job ("Location hit, exit, check and geofence", () => {
@@ -129,7 +141,7 @@ static class Program
 		Job ("Message and action model, builder and toJson", () => {
 			msg.AddActions (new Org.Json.JSONArray ()
 				.Put (new Org.Json.JSONObject ().Put ("id", "a1").Put ("title", "First"))
-				.Put (new Org.Json.JSONObject ().Put ("id", "a2").Put ("title", "Second")));
+				.Put (new Org.Json.JSONObject ().Put ("id", "a2").Put ("title", "Second").Put ("deeplink", "app://second")));
 			var built = new MessageAction.MBuilder ().SetId ("a3").SetTitle ("Later").SetUrl ("https://example.org/later").Setmode (MessageAction.Click).Create ();
 			var made = new MessageAction ("dismiss", "a4", "Open", new Org.Json.JSONObject ().Put ("screen", "home"), "app://home", null, MessageAction.Present);
 			Console.WriteLine ("  actions: " + msg.ActionsString);
@@ -145,6 +157,23 @@ static class Program
 			service.CarouselRight (msg);
 			service.CarouselLeft (msg);
 			Console.WriteLine ($"  carousel index: {msg.Data ["carousel_index"]}");
+		});
+		Job ("Message written to a parcel", () => {
+			var parcel = Android.OS.Parcel.Obtain ();
+			msg.WriteToParcel (parcel, Android.OS.ParcelableWriteFlags.None);
+			Console.WriteLine ("  " + parcel);
+			Console.WriteLine ("  creator: " + (Message.Creator != null));
+		});
+		Job ("Beacon scanning: two beacons and a foreign uuid in range, then one taken away", () => {
+			var receiver = BeaconLocationReceiver.Instance;
+			receiver.OnCreate (app);
+			var near = BluetoothRadio.PutInRange ("673F795C-07B7-4906-8F68-9200DA8E211B", 100, 7);
+			var far = BluetoothRadio.PutInRange ("673F795C-07B7-4906-8F68-9200DA8E211B", 100, 8);
+			var foreign = BluetoothRadio.PutInRange ("DEADBEEF-0000-4000-8000-000000000001", 1, 1);
+			Console.WriteLine ($"  onLeScan: {Describe (receiver.OnLeScan (near))}; foreign: {Describe (receiver.OnLeScan (foreign))}");
+			receiver.ReviewScannedBeacons ();
+			BluetoothRadio.TakeAway (far);
+			receiver.ReviewScannedBeacons ();
 		});
 		Job ("Config fields", () => {
 			ConnectionConfig.ServerConnectionRetries = 5;
