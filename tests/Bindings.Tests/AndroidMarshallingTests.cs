@@ -1,8 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
+using Android.Content;
 using IE.Zaltenix.Zendalor;
 using IE.Zaltenix.Zendalor.Api.Model;
 using IE.Zaltenix.Zendalor.Beacons;
+using IE.Zaltenix.Zendalor.Network;
 using JavaSide;
 using Xunit;
 using Integer = Java.Lang.Integer;
@@ -19,6 +21,11 @@ namespace XpAndroid.Tests
 	{
 		public readonly List<string> Opened = new List<string> ();
 		public override void StartActivity () => Opened.Add ("opened");
+	}
+
+	public class Update : ConnectionManager.UpdateTask
+	{
+		public Update (ConnectionManager cm, Context context) : base (cm, context) { }
 	}
 
 	public class MarshallingTests : Harness
@@ -59,6 +66,8 @@ namespace XpAndroid.Tests
 			clicks.CarouselRight (m);
 			Assert.Equal (new [] { "opened" }, clicks.Opened);
 			Assert.Equal ("1", m.Data ["carousel_index"]);
+			new Update (cm, app).DoTask ();
+			Assert.Equal ("updateDevice [[]]", Sent ().Last ());
 		}
 
 		[Fact]

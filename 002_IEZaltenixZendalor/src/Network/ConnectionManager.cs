@@ -94,11 +94,11 @@ namespace IE.Zaltenix.Zendalor.Network
 			{
 				// The Java class is an inner, non-static class, so its constructor takes the
 				// enclosing ConnectionManager as a hidden first argument. That is why the
-				// descriptor starts with the declaring type's JNI name. For a type nested in
-				// ConnectionManager this yields
+				// descriptor starts with ConnectionManager's JNI name, whatever the runtime
+				// type, and yields
 				// "(Lie/zaltenix/zendalor/network/ConnectionManager;Landroid/content/Context;)V",
 				// which must equal the Register signature above.
-				string __id = "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";Landroid/content/Context;" + ")V";
+				string __id = "(L" + JNIEnv.GetJniName (typeof (ConnectionManager)) + ";Landroid/content/Context;" + ")V";
 
 				// When Java creates the object first and then activates this managed peer, Handle
 				// is already set on entry. Returning here keeps a second Java instance from being
@@ -251,7 +251,7 @@ namespace IE.Zaltenix.Zendalor.Network
 			{
 				// Descriptor: the enclosing manager, then Context, then String. It must equal the
 				// Register signature on this constructor.
-				string __id = "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";" + "Landroid/content/Context;" + "Ljava/lang/String;" + ")V";
+				string __id = "(L" + JNIEnv.GetJniName (typeof (ConnectionManager)) + ";" + "Landroid/content/Context;" + "Ljava/lang/String;" + ")V";
 
 				// Skips creation when Java has already supplied the peer.
 				if (Handle != IntPtr.Zero)
@@ -348,7 +348,7 @@ namespace IE.Zaltenix.Zendalor.Network
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Descriptor: the manager, then Context, then String.
-				string __id = "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";" + "Landroid/content/Context;" + "Ljava/lang/String;" + ")V";
+				string __id = "(L" + JNIEnv.GetJniName (typeof (ConnectionManager)) + ";" + "Landroid/content/Context;" + "Ljava/lang/String;" + ")V";
 
 				if (Handle != IntPtr.Zero)
 					return;
@@ -442,7 +442,7 @@ namespace IE.Zaltenix.Zendalor.Network
 			{
 				// Descriptor: the manager, then Context, then BeaconData, then "J" for the long,
 				// which comes last.
-				string __id = "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";" + "Landroid/content/Context;" + "Lie/zaltenix/zendalor/beacons/BeaconData;" + "J" + ")V";
+				string __id = "(L" + JNIEnv.GetJniName (typeof (ConnectionManager)) + ";" + "Landroid/content/Context;" + "Lie/zaltenix/zendalor/beacons/BeaconData;" + "J" + ")V";
 
 				if (Handle != IntPtr.Zero)
 					return;
@@ -532,7 +532,7 @@ namespace IE.Zaltenix.Zendalor.Network
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Descriptor: the manager, then Context, then String, then Location.
-				string __id = "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";" + "Landroid/content/Context;" + "Ljava/lang/String;" + "Landroid/location/Location;" + ")V";
+				string __id = "(L" + JNIEnv.GetJniName (typeof (ConnectionManager)) + ";" + "Landroid/content/Context;" + "Ljava/lang/String;" + "Landroid/location/Location;" + ")V";
 
 				if (Handle != IntPtr.Zero)
 					return;
@@ -625,7 +625,7 @@ namespace IE.Zaltenix.Zendalor.Network
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Descriptor: the manager, then Context, then WeakReference.
-				string __id = "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";" + "Landroid/content/Context;" + "Ljava/lang/ref/WeakReference;" + ")V";
+				string __id = "(L" + JNIEnv.GetJniName (typeof (ConnectionManager)) + ";" + "Landroid/content/Context;" + "Ljava/lang/ref/WeakReference;" + ")V";
 
 				if (Handle != IntPtr.Zero)
 					return;
@@ -714,7 +714,7 @@ namespace IE.Zaltenix.Zendalor.Network
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Descriptor: the manager, then Context, then "II".
-				string __id = "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";" + "Landroid/content/Context;" + "II" + ")V";
+				string __id = "(L" + JNIEnv.GetJniName (typeof (ConnectionManager)) + ";" + "Landroid/content/Context;" + "II" + ")V";
 
 				if (Handle != IntPtr.Zero)
 					return;
@@ -802,7 +802,7 @@ namespace IE.Zaltenix.Zendalor.Network
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Descriptor: the manager, then Context.
-				string __id = "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";" + "Landroid/content/Context;" + ")V";
+				string __id = "(L" + JNIEnv.GetJniName (typeof (ConnectionManager)) + ";" + "Landroid/content/Context;" + ")V";
 
 				if (Handle != IntPtr.Zero)
 					return;
@@ -888,7 +888,7 @@ namespace IE.Zaltenix.Zendalor.Network
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Descriptor: the manager, then Context, then "III".
-				string __id = "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";" + "Landroid/content/Context;" + "III" + ")V";
+				string __id = "(L" + JNIEnv.GetJniName (typeof (ConnectionManager)) + ";" + "Landroid/content/Context;" + "III" + ")V";
 
 				if (Handle != IntPtr.Zero)
 					return;
@@ -978,7 +978,7 @@ namespace IE.Zaltenix.Zendalor.Network
 			{
 				// Descriptor: the manager, then Context, two Strings and two Integers, in exactly
 				// this order.
-				string __id = "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";" + "Landroid/content/Context;" + "Ljava/lang/String;" + "Ljava/lang/String;" + "Ljava/lang/Integer;" + "Ljava/lang/Integer;" + ")V";
+				string __id = "(L" + JNIEnv.GetJniName (typeof (ConnectionManager)) + ";" + "Landroid/content/Context;" + "Ljava/lang/String;" + "Ljava/lang/String;" + "Ljava/lang/Integer;" + "Ljava/lang/Integer;" + ")V";
 
 				if (Handle != IntPtr.Zero)
 					return;
@@ -1075,7 +1075,7 @@ namespace IE.Zaltenix.Zendalor.Network
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Descriptor: the manager, then Context, then BeaconData, then "J".
-				string __id = "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";" + "Landroid/content/Context;" + "Lie/zaltenix/zendalor/beacons/BeaconData;" + "J" + ")V";
+				string __id = "(L" + JNIEnv.GetJniName (typeof (ConnectionManager)) + ";" + "Landroid/content/Context;" + "Lie/zaltenix/zendalor/beacons/BeaconData;" + "J" + ")V";
 
 				if (Handle != IntPtr.Zero)
 					return;
@@ -1163,7 +1163,7 @@ namespace IE.Zaltenix.Zendalor.Network
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Descriptor: the manager, then Context, two Strings, then HashMap.
-				string __id = "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";" + "Landroid/content/Context;" + "Ljava/lang/String;" + "Ljava/lang/String;" + "Ljava/util/HashMap;" + ")V";
+				string __id = "(L" + JNIEnv.GetJniName (typeof (ConnectionManager)) + ";" + "Landroid/content/Context;" + "Ljava/lang/String;" + "Ljava/lang/String;" + "Ljava/util/HashMap;" + ")V";
 
 				if (Handle != IntPtr.Zero)
 					return;
@@ -1260,7 +1260,7 @@ namespace IE.Zaltenix.Zendalor.Network
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Descriptor: the manager, then Context, then three Strings.
-				string __id = "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";" + "Landroid/content/Context;" + "Ljava/lang/String;" + "Ljava/lang/String;" + "Ljava/lang/String;" + ")V";
+				string __id = "(L" + JNIEnv.GetJniName (typeof (ConnectionManager)) + ";" + "Landroid/content/Context;" + "Ljava/lang/String;" + "Ljava/lang/String;" + "Ljava/lang/String;" + ")V";
 
 				if (Handle != IntPtr.Zero)
 					return;
@@ -1356,7 +1356,7 @@ namespace IE.Zaltenix.Zendalor.Network
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Descriptor: the manager, then Context, then String.
-				string __id = "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";" + "Landroid/content/Context;" + "Ljava/lang/String;" + ")V";
+				string __id = "(L" + JNIEnv.GetJniName (typeof (ConnectionManager)) + ";" + "Landroid/content/Context;" + "Ljava/lang/String;" + ")V";
 
 				if (Handle != IntPtr.Zero)
 					return;
@@ -1446,7 +1446,7 @@ namespace IE.Zaltenix.Zendalor.Network
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Descriptor: the manager, then Context, then String, then Location.
-				string __id = "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";" + "Landroid/content/Context;" + "Ljava/lang/String;" + "Landroid/location/Location;" + ")V";
+				string __id = "(L" + JNIEnv.GetJniName (typeof (ConnectionManager)) + ";" + "Landroid/content/Context;" + "Ljava/lang/String;" + "Landroid/location/Location;" + ")V";
 
 				if (Handle != IntPtr.Zero)
 					return;
@@ -1537,7 +1537,7 @@ namespace IE.Zaltenix.Zendalor.Network
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Descriptor: the manager, then Context, then String.
-				string __id = "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";" + "Landroid/content/Context;" + "Ljava/lang/String;" + ")V";
+				string __id = "(L" + JNIEnv.GetJniName (typeof (ConnectionManager)) + ";" + "Landroid/content/Context;" + "Ljava/lang/String;" + ")V";
 
 				if (Handle != IntPtr.Zero)
 					return;
@@ -1628,7 +1628,7 @@ namespace IE.Zaltenix.Zendalor.Network
 			{
 				// Descriptor: the manager, then Context, then java.util.List. The element type is
 				// not part of the JNI signature.
-				string __id = "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";" + "Landroid/content/Context;" + "Ljava/util/List;" + ")V";
+				string __id = "(L" + JNIEnv.GetJniName (typeof (ConnectionManager)) + ";" + "Landroid/content/Context;" + "Ljava/util/List;" + ")V";
 
 				if (Handle != IntPtr.Zero)
 					return;
@@ -1719,7 +1719,7 @@ namespace IE.Zaltenix.Zendalor.Network
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Descriptor: the manager, then Context, then Location.
-				string __id = "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";" + "Landroid/content/Context;" + "Landroid/location/Location;" + ")V";
+				string __id = "(L" + JNIEnv.GetJniName (typeof (ConnectionManager)) + ";" + "Landroid/content/Context;" + "Landroid/location/Location;" + ")V";
 
 				if (Handle != IntPtr.Zero)
 					return;
@@ -1806,7 +1806,7 @@ namespace IE.Zaltenix.Zendalor.Network
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Descriptor: the manager, then Context, then java.util.List.
-				string __id = "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";" + "Landroid/content/Context;" + "Ljava/util/List;" + ")V";
+				string __id = "(L" + JNIEnv.GetJniName (typeof (ConnectionManager)) + ";" + "Landroid/content/Context;" + "Ljava/util/List;" + ")V";
 
 				if (Handle != IntPtr.Zero)
 					return;
@@ -1938,8 +1938,8 @@ namespace IE.Zaltenix.Zendalor.Network
 			protected unsafe UpdateTask (global::IE.Zaltenix.Zendalor.Network.ConnectionManager __self, global::Android.Content.Context p1)
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				// This is built from the declaring type, as in the other tasks.
-				string __id = "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";" + "Landroid/content/Context;" + ")V";
+				// This is built from ConnectionManager, as in the other tasks.
+				string __id = "(L" + JNIEnv.GetJniName (typeof (ConnectionManager)) + ";" + "Landroid/content/Context;" + ")V";
 
 				if (Handle != IntPtr.Zero)
 					return;
