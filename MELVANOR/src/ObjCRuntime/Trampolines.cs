@@ -103,7 +103,7 @@ namespace ObjCRuntime {
 				var descriptor = (BlockLiteral *) block;
 				System.Action<global::UIKit.UIBackgroundFetchResult> block_handler = (global::System.Action<global::UIKit.UIBackgroundFetchResult>) (*descriptor).Target;
 				if (block_handler != null)
-					block_handler ((global::UIKit.UIBackgroundFetchResult) (long) (ulong) obj);
+					block_handler ((global::UIKit.UIBackgroundFetchResult) (ulong) obj);
 			}
 
 			internal static readonly DActionArity1V0 Handler = new DActionArity1V0 (Invoke);
@@ -132,9 +132,9 @@ namespace ObjCRuntime {
 			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 			void Invoke (UIKit.UIBackgroundFetchResult obj)
 			{
-				// This reverses the conversion in the native-to-managed path: enum to long to
-				// ulong to nuint.
-				invoker (this.blockPtr, (System.@nuint) (ulong) (long) obj);
+				// This reverses the conversion in the native-to-managed path: enum to ulong to
+				// nuint.
+				invoker (this.blockPtr, (System.@nuint) (ulong) obj);
 			}
 		}
 
@@ -186,7 +186,7 @@ namespace ObjCRuntime {
 				var descriptor = (BlockLiteral *) block;
 				System.Action<global::UserNotifications.UNNotificationPresentationOptions> block_handler = (global::System.Action<global::UserNotifications.UNNotificationPresentationOptions>) (*descriptor).Target;
 				if (block_handler != null)
-					block_handler ((global::UserNotifications.UNNotificationPresentationOptions) (long) (ulong) obj);
+					block_handler ((global::UserNotifications.UNNotificationPresentationOptions) (ulong) obj);
 			}
 
 			internal static readonly DActionArity1V3 Handler = new DActionArity1V3 (Invoke);
@@ -215,7 +215,7 @@ namespace ObjCRuntime {
 			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 			void Invoke (UserNotifications.UNNotificationPresentationOptions obj)
 			{
-				invoker (this.blockPtr, (System.@nuint) (ulong) (long) obj);
+				invoker (this.blockPtr, (System.@nuint) (ulong) obj);
 			}
 		}
 
