@@ -86,4 +86,18 @@ namespace IE.Zaltenix.Zendalor
         [Register("pushListReceived", "(Ljava/util/ArrayList;Ljava/lang/ref/WeakReference;)V", "GetPushListReceived_Ljava_util_ArrayList_Ljava_lang_ref_WeakReference_Handler:IE.Zaltenix.Zendalor.IPushListListenerInvoker, xpandroid")]
         void PushListReceived(System.Collections.Generic.IList<IE.Zaltenix.Zendalor.Api.Model.Message> pushList, WeakReference uiReference);
     }
+
+    [Register("ie/zaltenix/zendalor/InboxBadgeListener", "", "IE.Zaltenix.Zendalor.IInboxBadgeListenerInvoker")]
+    public interface IInboxBadgeListener : IJavaObject, IDisposable, IJavaPeerable
+    {
+        [Register("inboxBadgeUpdated", "(I)V", "GetInboxBadgeUpdated_IHandler:IE.Zaltenix.Zendalor.IInboxBadgeListenerInvoker, xpandroid")]
+        void InboxBadgeUpdated(int p0);
+    }
+
+    [Register("ie/zaltenix/zendalor/PushListener", "", "IE.Zaltenix.Zendalor.IPushListenerInvoker")]
+    public interface IPushListener : IJavaObject, IDisposable, IJavaPeerable
+    {
+        [Register("pushReceived", "(Lie/zaltenix/zendalor/api/model/Message;)V", "GetPushReceived_Lie_zaltenix_zendalor_api_model_Message_Handler:IE.Zaltenix.Zendalor.IPushListenerInvoker, xpandroid")]
+        void PushReceived(global::IE.Zaltenix.Zendalor.Api.Model.Message? p0);
+    }
 }
